@@ -1,0 +1,28 @@
+namespace Vector.DaVinci.A2L.Model
+{
+    /// <summary>
+    /// This class represents a phys to internal element within an A2L model.
+    /// </summary>
+    public sealed class CompuPhysToInternalModelElement : AbstractCompuModelElement
+    {
+        #region Constructor
+
+        /// <summary>
+        /// Holds the physical-to-internal scale; the range derivation only tests whether it is
+        /// present and never reads it.
+        /// </summary>
+        public CompuPhysToInternalModelElement()
+        {
+        }
+
+        #endregion
+        #region Model element check
+
+        public override bool Check()
+        {
+            return true;
+        }
+
+        #endregion
+    }
+}
