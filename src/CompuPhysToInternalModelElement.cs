@@ -8,8 +8,8 @@ namespace Vector.DaVinci.A2L.Model
         #region Constructor
 
         /// <summary>
-        /// Holds the physical-to-internal scale; the range derivation only tests whether it is
-        /// present and never reads it.
+        /// Holds the physical-to-internal scale; the range derivation inverts it when both
+        /// directions of a linear conversion are present.
         /// </summary>
         public CompuPhysToInternalModelElement()
         {

@@ -161,22 +161,27 @@ namespace Vector.DaVinci.A2L.Model
                         DataConstr.PhysConstr.UpperLimit.Limit = LinearFormula(ConversionMethod.InternalToPhys.CompuRational, DataConstr.InternalConstr.UpperLimit.Limit);
                     }
 
-                    // This branch runs after the previous one and overwrites it whenever both
-                    // directions are present.
+                    // When both directions are present this branch overwrites the previous one by
+                    // inverting the physical-to-internal scale.
                     if (ConversionMethod.PhysToInternal != null && ConversionMethod.InternalToPhys != null)
                     {
-                        DataConstr.PhysConstr.LowerLimit.Limit = InverseLinearFormula(ConversionMethod.InternalToPhys.CompuRational, DataConstr.InternalConstr.LowerLimit.Limit);
-                        DataConstr.PhysConstr.UpperLimit.Limit = InverseLinearFormula(ConversionMethod.InternalToPhys.CompuRational, DataConstr.InternalConstr.UpperLimit.Limit);
+                        DataConstr.PhysConstr.LowerLimit.Limit = InverseLinearFormula(ConversionMethod.PhysToInternal.CompuRational, DataConstr.InternalConstr.LowerLimit.Limit);
+                        DataConstr.PhysConstr.UpperLimit.Limit = InverseLinearFormula(ConversionMethod.PhysToInternal.CompuRational, DataConstr.InternalConstr.UpperLimit.Limit);
                     }
                 }
                 else
                 {
-                    // The rational branch writes into the existing PhysConstr without creating it;
-                    // it also records an error but does not fail the check.
+                    // The rational branch creates the physical constraint when absent; without a
+                    // scale it records an error but does not fail the check.
                     if (CompuMethodTypeEnum.eRatFunc == ConversionMethod.CompuMethodType)
                     {
                         if (ConversionMethod.InternalToPhys != null)
                         {
+                            if (null == DataConstr.PhysConstr)
+                            {
+                                DataConstr.PhysConstr = new PhysConstrModelElement();
+                            }
+
                             DataConstr.PhysConstr.LowerLimit.Limit = RationalFormula(ConversionMethod.InternalToPhys.CompuRational, DataConstr.InternalConstr.LowerLimit.Limit);
                             DataConstr.PhysConstr.UpperLimit.Limit = RationalFormula(ConversionMethod.InternalToPhys.CompuRational, DataConstr.InternalConstr.UpperLimit.Limit);
                         }

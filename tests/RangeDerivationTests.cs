@@ -98,6 +98,31 @@ namespace A2L.Model.Tests
         }
 
         [Fact]
+        public void RationalConversionCreatesThePhysicalRange()
+        {
+            var characteristic = Value("C", 8, "none");
+            characteristic.ConversionMethod = Method(CompuMethodTypeEnum.eRatFunc, 1, 2, 0);
+            characteristic.ConversionMethod.InternalToPhys.CompuRational.Denominator.AddRange(new double[] { 1, 0, 0 });
+
+            CheckInModel(characteristic);
+
+            AssertRange(characteristic.DataConstr.PhysConstr, 1, 511);
+        }
+
+        [Fact]
+        public void LinearConversionGivenBothWaysInvertsPhysToInternal()
+        {
+            var characteristic = Value("C", 8, "none");
+            characteristic.ConversionMethod = Method(CompuMethodTypeEnum.eLinear, 10, 2);
+            characteristic.ConversionMethod.PhysToInternal = new CompuPhysToInternalModelElement();
+            characteristic.ConversionMethod.PhysToInternal.CompuRational.Numerator.AddRange(new double[] { -5, 0.5 });
+
+            CheckInModel(characteristic);
+
+            AssertRange(characteristic.DataConstr.PhysConstr, 10, 520);
+        }
+
+        [Fact]
         public void RationalConversionWithoutScaleIsReported()
         {
             var characteristic = Value("C", 8, "none");
