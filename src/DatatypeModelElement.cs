@@ -39,9 +39,9 @@ namespace Vector.DaVinci.A2L.Model
         /// </summary>
         public bool IsFloat
         {
-            // The null test runs first because the TypeEncoding getter throws when the encoding
-            // was never set.
-            get { return !string.IsNullOrEmpty(TypeEncoding) && TypeEncoding.Equals(ModelSymbols.BaseTypeEncodingIeee754, StringComparison.OrdinalIgnoreCase); }
+            // The stored encoding is tested for null first because the TypeEncoding getter throws
+            // when the encoding was never set.
+            get { return !string.IsNullOrEmpty(m_typeEncoding) && TypeEncoding.Equals(ModelSymbols.BaseTypeEncodingIeee754, StringComparison.OrdinalIgnoreCase); }
         }
 
         /// <summary>

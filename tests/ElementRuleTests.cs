@@ -121,6 +121,7 @@ namespace A2L.Model.Tests
         [InlineData("ieee754", true)]
         [InlineData("IEEE754", true)]
         [InlineData("none", false)]
+        [InlineData(null, false)]
         public void IsFloatAnswersForIeee754Only(string encoding, bool isFloat)
         {
             Assert.Equal(isFloat, new DatatypeModelElement("t") { TypeEncoding = encoding }.IsFloat);
