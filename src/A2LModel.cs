@@ -283,6 +283,21 @@ namespace Vector.DaVinci.A2L.Model
         public IEnumerable<EventModelElement> Event { get { return m_event; } }
 
         /// <summary>
+        /// Gets mc data model element repository.
+        /// </summary>
+        public Dictionary<string, McDataModelElement> McData { get { return m_mcData.Elements; } }
+
+        /// <summary>
+        /// Gets bsw implementation model element repository.
+        /// </summary>
+        public Dictionary<string, BswImplementationModelElement> BswImplementation { get { return m_bswImplementation.Elements; } }
+
+        /// <summary>
+        /// Gets bsw internal behavior model element repository.
+        /// </summary>
+        public Dictionary<string, BswInternalBehaviorModelElement> BswInternalBehavior { get { return m_bswInternalBehavior.Elements; } }
+
+        /// <summary>
         /// The mc data model element repository
         /// </summary>
         readonly ModelRepositoryEntry<McDataModelElement> m_mcData;

@@ -15,7 +15,9 @@ namespace A2L.Model.Tests
             var datatype = new DatatypeModelElement("uint8");
             var unit = new UnitModelElement("km");
             var method = new CompuMethodModelElement("CM");
-            var group = new McDataGroupModelElement("G", new BswImplementationModelElement("Impl"));
+            var implementation = new BswImplementationModelElement("Impl");
+            var behavior = new BswInternalBehaviorModelElement("Beh", "Dem");
+            var group = new McDataGroupModelElement("G", implementation);
 
             model.AddCharacteristic(characteristic);
             model.AddMeasurement(measurement);
@@ -23,6 +25,8 @@ namespace A2L.Model.Tests
             model.AddUnit(unit, null);
             model.AddCompuMethod(method);
             model.AddGroup(group, "/Groups/G");
+            model.AddBswImplementation(implementation, "/Bsw/Impl");
+            model.AddBswInternalBehavior(behavior, "/Bsw/Beh");
 
             Assert.Same(characteristic, model.Characteristic["Gain"]);
             Assert.Same(measurement, model.Measurement["Speed"]);
@@ -30,6 +34,10 @@ namespace A2L.Model.Tests
             Assert.Same(unit, model.Unit["km"]);
             Assert.Same(method, model.CompuMethod["CM"]);
             Assert.Same(group, model.Group["/Groups/G"]);
+            Assert.Same(characteristic, model.McData["Gain"]);
+            Assert.Same(measurement, model.McData["Speed"]);
+            Assert.Same(implementation, model.BswImplementation["/Bsw/Impl"]);
+            Assert.Same(behavior, model.BswInternalBehavior["/Bsw/Beh"]);
         }
 
         [Fact]
