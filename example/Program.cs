@@ -10,6 +10,9 @@ namespace A2L.Model.Example
     /// </summary>
     public static class Program
     {
+        /// <summary>
+        /// Runs the example; it takes no options.
+        /// </summary>
         public static void Main()
         {
             var model = new A2LModel();
