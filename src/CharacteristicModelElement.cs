@@ -28,14 +28,14 @@ namespace Vector.DaVinci.A2L.Model
             if (!base.Check())
                 return false;
 
-            // Category must not be null here, or Equals throws; base.Check already ran, so the
+            // A characteristic without a category passes this step; base.Check already ran, so the
             // ranges are derived even if this step fails.
-            if (Category.Equals(ModelSymbols.CategoryString, StringComparison.OrdinalIgnoreCase) ||
-                Category.Equals(ModelSymbols.CategoryValBlock, StringComparison.OrdinalIgnoreCase))
+            if (string.Equals(Category, ModelSymbols.CategoryString, StringComparison.OrdinalIgnoreCase) ||
+                string.Equals(Category, ModelSymbols.CategoryValBlock, StringComparison.OrdinalIgnoreCase))
             {
-                // String and value block types allow at most one dimension; MatrixDim must have
-                // been set, or Count throws on null.
-                if (MatrixDim.Count > 1)
+                // String and value block types allow at most one dimension; MatrixDim is null
+                // while no dimension was added.
+                if ((null != MatrixDim) && (MatrixDim.Count > 1))
                 {
                     ErrorRecordStore.Instance.Add(ErrorRecordItemFactory.Error(ErrorId.CHARACTERISTIC_CHECK_001, this, Name, MatrixDim.Count));
 

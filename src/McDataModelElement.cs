@@ -300,14 +300,14 @@ namespace Vector.DaVinci.A2L.Model
                 return true;
             }
 
-            // An array of structures or of arrays is not cleared; each sub-element must have a
-            // category, or Equals throws.
+            // An array of structures or of arrays is not cleared; a sub-element without a
+            // category does not block it.
             if (Category.Equals(ModelSymbols.CategoryArray, StringComparison.OrdinalIgnoreCase))
             {
                 foreach (McDataModelElement subElement in SubElementList)
                 {
-                    if (subElement.Category.Equals(ModelSymbols.CategoryStructure, StringComparison.OrdinalIgnoreCase) ||
-                        subElement.Category.Equals(ModelSymbols.CategoryArray, StringComparison.OrdinalIgnoreCase))
+                    if (string.Equals(subElement.Category, ModelSymbols.CategoryStructure, StringComparison.OrdinalIgnoreCase) ||
+                        string.Equals(subElement.Category, ModelSymbols.CategoryArray, StringComparison.OrdinalIgnoreCase))
                     {
                         return false;
                     }

@@ -11,6 +11,8 @@ namespace A2L.Model.Tests
         [InlineData("val_block", 2, false)]
         [InlineData("string", 1, true)]
         [InlineData("value", 2, true)]
+        [InlineData(null, 2, true)]
+        [InlineData("val_block", 0, true)]
         public void StringAndValueBlockAllowOneDimension(string category, int dimensions, bool passes)
         {
             var characteristic = new CharacteristicModelElement("Text")
@@ -48,12 +50,13 @@ namespace A2L.Model.Tests
         [InlineData(SwCalibrationAccessEnum.eReadWrite, "value", null, true)]
         [InlineData(SwCalibrationAccessEnum.eReadWrite, "STRUCTURE", null, false)]
         [InlineData(SwCalibrationAccessEnum.eReadWrite, "array", "value", true)]
+        [InlineData(SwCalibrationAccessEnum.eReadWrite, "array", null, true)]
         [InlineData(SwCalibrationAccessEnum.eReadWrite, "array", "structure", false)]
         [InlineData(SwCalibrationAccessEnum.eReadWrite, "array", "array", false)]
         public void McDataClearedFollowsAccessAndCategory(SwCalibrationAccessEnum access, string category, string subCategory, bool cleared)
         {
             var element = new MeasurementModelElement("M") { CalibrationAccess = access, Category = category };
-            if (null != subCategory)
+            if ("array" == category)
             {
                 element.AddSubElement(new MeasurementModelElement("Sub") { Category = subCategory });
             }
