@@ -84,23 +84,16 @@ namespace A2L.Model.Tests
             AssertRange(characteristic.DataConstr.PhysConstr, 10, 520);
         }
 
-        [Fact]
-        public void RationalConversionFillsGivenPhysicalRange()
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void RationalConversionFillsOrCreatesThePhysicalRange(bool physConstrGiven)
         {
             var characteristic = Value("C", 8, "none");
-            characteristic.DataConstr = new DataConstrModelElement("C") { PhysConstr = new PhysConstrModelElement() };
-            characteristic.ConversionMethod = Method(CompuMethodTypeEnum.eRatFunc, 0, 1, 0);
-            characteristic.ConversionMethod.InternalToPhys.CompuRational.Denominator.AddRange(new double[] { 2, 0, 0 });
-
-            CheckInModel(characteristic);
-
-            AssertRange(characteristic.DataConstr.PhysConstr, 0, 127.5);
-        }
-
-        [Fact]
-        public void RationalConversionCreatesThePhysicalRange()
-        {
-            var characteristic = Value("C", 8, "none");
+            if (physConstrGiven)
+            {
+                characteristic.DataConstr = new DataConstrModelElement("C") { PhysConstr = new PhysConstrModelElement() };
+            }
             characteristic.ConversionMethod = Method(CompuMethodTypeEnum.eRatFunc, 1, 2, 0);
             characteristic.ConversionMethod.InternalToPhys.CompuRational.Denominator.AddRange(new double[] { 1, 0, 0 });
 
